@@ -31,9 +31,9 @@ namespace Talnebex
 
         public int GetDpiY() => (int)Graphics.FromHwnd(IntPtr.Zero).DpiY;
 
-        public void SetWindowsPositionOverSetupWindows(int hostWindowsHandle, MainWindow mainWindow)
+        public void SetWindowPositionOverSetupWindow(int hostWindowHandle, MainWindow mainWindow)
         {
-            if (GetWindowPosition(hostWindowsHandle, out RECT rect))
+            if (GetWindowPosition(hostWindowHandle, out RECT rect))
                 mainWindow.Location = new Point(rect.Left, rect.Top);
         }
 

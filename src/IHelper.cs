@@ -14,7 +14,7 @@ namespace Talnebex
 
         int GetDpiY();
 
-        void SetWindowsPositionOverSetupWindows(int hostWindowsHandle, MainWindow mainWindow);
+        void SetWindowPositionOverSetupWindow(int hostWindowHandle, MainWindow mainWindow);
 
         bool GetWindowPosition(int windowHandle, out Helper.RECT rect);
 

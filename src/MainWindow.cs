@@ -10,7 +10,7 @@ namespace Talnebex
         {
             IHelper helper = new Helper();
             var mainWindow = new MainWindow { StartPosition = FormStartPosition.Manual };
-            helper.SetWindowsPositionOverSetupWindows(helper.GetHostWindowHandleFromArgs(args), mainWindow);
+            helper.SetWindowPositionOverSetupWindow(helper.GetHostWindowHandleFromArgs(args), mainWindow);
             Application.Run(mainWindow);
         }
     }
